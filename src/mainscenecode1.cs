@@ -701,7 +701,7 @@ public class mainscenecode1 : MonoBehaviour {
 		pubvar.mydic.fn[83]="infrastructure as a service";
 		pubvar.mydic.avoiditems[83]="";
 		pubvar.mydic.rankx[83]=1;
-		pubvar.mydic.preferitems[83]="software as a service,platform as a servic";
+		pubvar.mydic.preferitems[83]="software as a service,platform as a service";
 
 		pubvar.mydic.wid[84]=84;
 		pubvar.mydic.engword[84]="intelligent analysis";
@@ -1469,7 +1469,7 @@ public class mainscenecode1 : MonoBehaviour {
 		pubvar.mydic.fn[179]="machine perception";
 		pubvar.mydic.avoiditems[179]="machine cognition";
 		pubvar.mydic.rankx[179]=1;
-		pubvar.mydic.preferitems[179]="machine vision,machine\u00A0 recognition";
+		pubvar.mydic.preferitems[179]="machine vision,machine recognition";
 
 		pubvar.mydic.wid[180]=180;
 		pubvar.mydic.engword[180]="machine intelligence";
@@ -1485,7 +1485,7 @@ public class mainscenecode1 : MonoBehaviour {
 		pubvar.mydic.fn[181]="machine cognition";
 		pubvar.mydic.avoiditems[181]="machine perception";
 		pubvar.mydic.rankx[181]=1;
-		pubvar.mydic.preferitems[181]="machine\u00A0 recognition,machine vision,machine thinking";
+		pubvar.mydic.preferitems[181]="machine recognition,machine vision,machine thinking";
 
 		pubvar.mydic.wid[182]=182;
 		pubvar.mydic.engword[182]="machine behavior";
@@ -1821,7 +1821,7 @@ public class mainscenecode1 : MonoBehaviour {
 		pubvar.mydic.fn[223]="software as a service";
 		pubvar.mydic.avoiditems[223]="";
 		pubvar.mydic.rankx[223]=1;
-		pubvar.mydic.preferitems[223]="platform as a servic,infrastructure as a service";
+		pubvar.mydic.preferitems[223]="platform as a service,infrastructure as a service";
 
 		pubvar.mydic.wid[224]=224;
 		pubvar.mydic.engword[224]="speech converter";
@@ -2372,7 +2372,7 @@ public class mainscenecode1 : MonoBehaviour {
 		guiStyle.fontSize = 20;
 		guiStyle.alignment = TextAnchor.MiddleCenter;
 		
-		GUI.Label(new Rect(pubvar.deltaW, 680f, pubvar.myScreenW, 90f),copyrightNotice,guiStyle);
+		GUI.Label(new Rect(pubvar.deltaW, 680f, pubvar.baseW, 90f),copyrightNotice,guiStyle);
 
 	}
 
