@@ -14,7 +14,7 @@ public class mainscenecode1 : MonoBehaviour {
 
 	private int tmpTogg;
 	 myLogin xlogin = new myLogin();
-	 pubvar xxx = new pubvar();
+	 pubvar xpubvar = new pubvar();
 
 	private GUIStyle guiStyle = new GUIStyle();  
 	private GUIStyle guiStyle2 = new GUIStyle();
@@ -37,7 +37,7 @@ public class mainscenecode1 : MonoBehaviour {
 		
 		pubvar.myScreenW = Screen.width;
 
-		xxx.AdjScale();
+		xpubvar.AdjScale();
 
 		pubvar.mydic.wid[1]=1;
 		pubvar.mydic.engword[1]="machine translation";
@@ -2226,12 +2226,12 @@ public class mainscenecode1 : MonoBehaviour {
 		
 
 
-		pubvar.aa1 = xxx.MakeTex(2, 2, new Color32(200,200,200,255)); 
-		pubvar.aa2 = xxx.MakeTex(2, 2, new Color32(243,246,250,255)); 
-		pubvar.aa3 = xxx.MakeTex(2, 2, new Color32(227,238,252,255)); 
-		pubvar.aa4 = xxx.MakeTex(2, 2, new Color32(236,230,222,255)); 
-		pubvar.aa5 = xxx.MakeTex(2, 2, new Color32(242,242,242,255)); 
-		pubvar.aa6 = xxx.MakeTex(2, 2, new Color (0, 1, 0, 0.5f)); 
+		pubvar.aa1 = xpubvar.MakeTex(2, 2, new Color32(200,200,200,255)); 
+		pubvar.aa2 = xpubvar.MakeTex(2, 2, new Color32(243,246,250,255)); 
+		pubvar.aa3 = xpubvar.MakeTex(2, 2, new Color32(227,238,252,255)); 
+		pubvar.aa4 = xpubvar.MakeTex(2, 2, new Color32(236,230,222,255)); 
+		pubvar.aa5 = xpubvar.MakeTex(2, 2, new Color32(242,242,242,255)); 
+		pubvar.aa6 = xpubvar.MakeTex(2, 2, new Color (0, 1, 0, 0.5f)); 
 		
 		//login textfield 
 		guiStyle4.normal.background = pubvar.aa4;
